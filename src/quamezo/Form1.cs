@@ -8,6 +8,63 @@ namespace QuameZo
 {
     public partial class Form1 : Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            this.tbReadme.Lines = new string[] {
+                "QuameZo operates a measuring system with 32 probes (T1...T32), 128 digital inputs, 128 digital outputs,",
+                "trigger 1 and dynamic measurement 1.",
+                "",
+                "Connect: connects to the measuring system; the status bar shows the system string it reports.",
+                "    A second click disconnects. Closing the window disconnects too.",
+                "Static Measurement: the values of T1...T24 and the hardware status of each probe, read every 30 ms.",
+                "Bit I/O: a checked output is set; the inputs are read into the table. Each column starts with the input",
+                "    its head names, one input a row.",
+                "Dynamic Measurement: check the probes used, then start",
+                "    time controlled: a value per probe at every sample time, up to the max number of values, or",
+                "    position controlled: a value per probe at every trigger distance of the trigger channel's position",
+                "    (divided by the divisor), from the trigger start to the trigger stop.",
+                "    The measurement status and the values received are updated every 250 ms.",
+                "    \"Store to DynValues.csv\" writes the values received, one line per trigger event."
+            };
+            this.dataGridViewInputs.Rows.Add(16);
+            for (int i = 1; i <= 32; i++)
+                this.cbDynPositionTrgChannel.Items.Add("T" + i);
+            this.cbDynPositionTrgChannel.SelectedIndex = 0;
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        private void btnConnect_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tmrUpdateStatic_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void tmrUpdateDynMeas_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void btnDynTimeStart_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnDynPosStart_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnDynValuesStore_Click(object sender, EventArgs e)
+        {
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
