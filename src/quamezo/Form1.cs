@@ -3,14 +3,39 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using MeasSystem;
 
 namespace QuameZo
 {
     public partial class Form1 : Form
     {
+        private readonly Label[] staticValueLabels;
+        private readonly Label[] hardStatLabels;
+        private readonly CheckBox[] outputCheckBoxes;
+        private Device device;
+        private int staticUpdates;
+        private int hardStatUpdates;
+        private int bitIOUpdates;
+
         public Form1()
         {
             InitializeComponent();
+            this.staticValueLabels = this.FindNumbered<Label>("lbStaticT", 24);
+            this.hardStatLabels = this.FindNumbered<Label>("lbHardStat", 24);
+            this.outputCheckBoxes = this.FindNumbered<CheckBox>("cbOutput", 128);
+        }
+
+        private T[] FindNumbered<T>(string prefix, int count) where T : Control
+        {
+            T[] controls = new T[count];
+            for (int i = 0; i < count; i++)
+                controls[i] = (T)this.Controls.Find(prefix + (i + 1), true)[0];
+            return controls;
+        }
+
+        private void AddHistory(string text)
+        {
+            this.lbHistory.TopIndex = this.lbHistory.Items.Add(text);
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -39,14 +64,60 @@ namespace QuameZo
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.device != null)
+                this.Disconnect();
         }
 
         private void btnConnect_Click(object sender, EventArgs e)
         {
+            if (this.device != null)
+            {
+                this.Disconnect();
+                return;
+            }
+            Device newDevice = new Device();
+            if (!newDevice.Connect())
+            {
+                this.AddHistory("The measuring system does not answer");
+                return;
+            }
+            this.device = newDevice;
+            this.btnConnect.Text = "Disconnect";
+            this.toolStripStatusLabelConnection.Text = this.device.SystemString;
+            this.AddHistory("Connected to " + this.device.SystemString);
+            this.tmrUpdateStatic.Start();
+        }
+
+        private void Disconnect()
+        {
+            this.tmrUpdateStatic.Stop();
+            this.device.Disconnect();
+            this.device = null;
+            this.btnConnect.Text = "Connect";
+            this.toolStripStatusLabelConnection.Text = ".";
+            this.AddHistory("Disconnected");
         }
 
         private void tmrUpdateStatic_Tick(object sender, EventArgs e)
         {
+            double[] values = this.device.ReadStatic();
+            for (int i = 0; i < this.staticValueLabels.Length; i++)
+                this.staticValueLabels[i].Text = double.IsNaN(values[i]) ? "nA" : values[i].ToString("0.0000");
+            this.lbStaticUpdates.Text = ++this.staticUpdates + " Updates";
+
+            int[] hardStat = this.device.ReadHardStat();
+            for (int i = 0; i < this.hardStatLabels.Length; i++)
+                this.hardStatLabels[i].Text = hardStat[i] == 0 ? "OK" : hardStat[i] == 1 ? "No probe" : "Error " + hardStat[i];
+            this.lbHardStatUpdates.Text = ++this.hardStatUpdates + " Updates";
+
+            bool[] outputs = new bool[this.outputCheckBoxes.Length];
+            for (int i = 0; i < outputs.Length; i++)
+                outputs[i] = this.outputCheckBoxes[i].Checked;
+            this.device.WriteOutputs(outputs);
+            bool[] inputs = this.device.ReadInputs();
+            for (int i = 0; i < inputs.Length; i++)
+                this.dataGridViewInputs[i / 16, i % 16].Value = inputs[i];
+            this.lbBitIOUpdates.Text = ++this.bitIOUpdates + " Updates";
         }
 
         private void tmrUpdateDynMeas_Tick(object sender, EventArgs e)
