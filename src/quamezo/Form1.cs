@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using MeasSystem;
 
@@ -12,6 +13,10 @@ namespace QuameZo
         private readonly Label[] staticValueLabels;
         private readonly Label[] hardStatLabels;
         private readonly CheckBox[] outputCheckBoxes;
+        private readonly CheckBox[] probeUsedCheckBoxes;
+        private readonly CheckBox[] dynStatusCheckBoxes;
+        private readonly List<string> dynProbeNames = new List<string>();
+        private readonly List<float[]> dynValues = new List<float[]>();
         private Device device;
         private int staticUpdates;
         private int hardStatUpdates;
@@ -23,6 +28,9 @@ namespace QuameZo
             this.staticValueLabels = this.FindNumbered<Label>("lbStaticT", 24);
             this.hardStatLabels = this.FindNumbered<Label>("lbHardStat", 24);
             this.outputCheckBoxes = this.FindNumbered<CheckBox>("cbOutput", 128);
+            this.probeUsedCheckBoxes = this.FindNumbered<CheckBox>("cbDynProbeUsedT", 32);
+            this.dynStatusCheckBoxes = new CheckBox[] { this.cbDynTrg1Active, this.cbDynTrg1WasActive, this.cbDynTrg1EventOccured,
+                this.cbDyn1Active, this.cbDyn1WasActive, this.cbDyn1ValueStored, this.cbDyn1ReadActive, this.cbDyn1BufferFull };
         }
 
         private T[] FindNumbered<T>(string prefix, int count) where T : Control
@@ -122,18 +130,85 @@ namespace QuameZo
 
         private void tmrUpdateDynMeas_Tick(object sender, EventArgs e)
         {
+            if (this.device == null)
+                return;
+            int status = this.device.ReadDynStatus();
+            for (int bit = 0; bit < this.dynStatusCheckBoxes.Length; bit++)
+                this.dynStatusCheckBoxes[bit].Checked = (status & (1 << bit)) != 0;
+
+            byte[] bytes = this.device.ReadDynValues();
+            int probes = this.dynProbeNames.Count;
+            for (int offset = 0; offset < bytes.Length; offset += 4 * probes)
+            {
+                float[] values = new float[probes];
+                for (int i = 0; i < probes; i++)
+                    values[i] = BitConverter.ToSingle(bytes, offset + 4 * i);
+                this.dynValues.Add(values);
+            }
+            this.lbDynValuesPerChannelReceived.Text = this.dynValues.Count + " values per channel received";
+            this.lbDynBytesPerChannelReceived.Text = 4 * this.dynValues.Count + " bytes per channel received";
+            this.lbDynValuesReceived.Text = this.dynValues.Count * probes + " values received";
+            this.lbDynBytesReceived.Text = 4 * this.dynValues.Count * probes + " bytes received";
+            this.btnDynValuesStore.Enabled = this.dynValues.Count > 0;
         }
 
         private void btnDynTimeStart_Click(object sender, EventArgs e)
         {
+            double sampleTime = this.rbDynTime100us.Checked ? 0.1 : this.rbDynTime1ms.Checked ? 1 : 10;
+            this.StartDynMeas(0, 1, 0, sampleTime, double.NaN, (int)this.nudDynTimeNValues.Value);
         }
 
         private void btnDynPosStart_Click(object sender, EventArgs e)
         {
+            this.StartDynMeas(this.cbDynPositionTrgChannel.SelectedIndex + 1, (double)this.nudDynPosDivisor.Value,
+                (double)this.nuDynPosTriggerStart.Value, (double)this.nuDynPosTriggerDistance.Value,
+                (double)this.nuDynPosTriggerStop.Value, (int)this.nudDynPositionNValues.Value);
+        }
+
+        private void StartDynMeas(int channel, double divisor, double start, double distance, double stop, int maxValues)
+        {
+            if (this.device == null)
+            {
+                this.AddHistory("Not connected: the dynamic measurement is not started");
+                return;
+            }
+            bool[] probesUsed = new bool[this.probeUsedCheckBoxes.Length];
+            List<string> probeNames = new List<string>();
+            for (int i = 0; i < probesUsed.Length; i++)
+            {
+                probesUsed[i] = this.probeUsedCheckBoxes[i].Checked;
+                if (probesUsed[i])
+                    probeNames.Add(this.probeUsedCheckBoxes[i].Text);
+            }
+            if (probeNames.Count == 0)
+            {
+                this.AddHistory("No probe checked: the dynamic measurement is not started");
+                return;
+            }
+            try
+            {
+                this.device.SetTrigger(channel, divisor, start, distance, stop);
+                this.device.StartDyn(probesUsed, maxValues);
+            }
+            catch (ArgumentException ex)
+            {
+                this.AddHistory("The dynamic measurement is not started: " + ex.Message);
+                return;
+            }
+            this.dynProbeNames.Clear();
+            this.dynProbeNames.AddRange(probeNames);
+            this.dynValues.Clear();
+            this.btnDynValuesStore.Enabled = false;
+            this.AddHistory("Dynamic measurement started: " + string.Join(", ", probeNames));
         }
 
         private void btnDynValuesStore_Click(object sender, EventArgs e)
         {
+            List<string> lines = new List<string> { string.Join(";", this.dynProbeNames) };
+            foreach (float[] values in this.dynValues)
+                lines.Add(string.Join(";", values));
+            File.WriteAllLines("DynValues.csv", lines);
+            this.AddHistory("DynValues.csv written: a header and " + this.dynValues.Count + " lines of values");
         }
 
         private void InitializeComponent()

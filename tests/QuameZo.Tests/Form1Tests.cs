@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using QuameZo;
 using Xunit;
@@ -37,7 +39,13 @@ namespace QuameZo.Tests
 
         private bool TimerEnabled(string name)
         {
-            return ((Timer)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this.form)).Enabled;
+            return ((System.Windows.Forms.Timer)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this.form)).Enabled;
+        }
+
+        private void ClickOnDynamicTab(string button)
+        {
+            this.Find<TabControl>("tbControlMain").SelectedTab = this.Find<TabPage>("tabPageDynamic");
+            this.Find<Button>(button).PerformClick();
         }
 
         private string LastHistoryLine()
@@ -113,6 +121,92 @@ namespace QuameZo.Tests
             Assert.Equal(false, inputs[0, 5].Value);
             Assert.Equal("97", inputs.Columns[6].HeaderText);
             Assert.Equal("1 Updates", this.Find<Label>("lbBitIOUpdates").Text);
+        }
+
+        [Fact]
+        public void TimeControlledMeasurementReceivesAndStoresItsValues()
+        {
+            this.Find<Button>("btnConnect").PerformClick();
+            this.Find<CheckBox>("cbDynProbeUsedT3").Checked = false;
+            this.Find<NumericUpDown>("nudDynTimeNValues").Value = 5;
+            this.Find<RadioButton>("rbDynTime10ms").Checked = true;
+            this.ClickOnDynamicTab("btnDynTimeStart");
+            Thread.Sleep(100);
+            this.Raise("tmrUpdateDynMeas_Tick");
+
+            Assert.Equal("5 values per channel received", this.Find<Label>("lbDynValuesPerChannelReceived").Text);
+            Assert.Equal("20 bytes per channel received", this.Find<Label>("lbDynBytesPerChannelReceived").Text);
+            Assert.Equal("10 values received", this.Find<Label>("lbDynValuesReceived").Text);
+            Assert.Equal("40 bytes received", this.Find<Label>("lbDynBytesReceived").Text);
+            Assert.True(this.Find<CheckBox>("cbDyn1BufferFull").Checked);
+            Assert.False(this.Find<CheckBox>("cbDyn1Active").Checked);
+
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            string before = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            try
+            {
+                this.Find<Button>("btnDynValuesStore").PerformClick();
+            }
+            finally
+            {
+                Environment.CurrentDirectory = before;
+            }
+            string[] lines = File.ReadAllLines(Path.Combine(folder, "DynValues.csv"));
+            Directory.Delete(folder, true);
+            Assert.Equal(6, lines.Length);
+            Assert.Equal("T1;T2", lines[0]);
+            Assert.All(lines.Skip(1), line => Assert.Equal(2, line.Split(';').Length));
+            Assert.Contains(" 5 ", this.LastHistoryLine());
+        }
+
+        [Fact]
+        public void PositionControlledMeasurementEndsAtTheTriggerStopAndAStartClearsTheValues()
+        {
+            this.Find<Button>("btnConnect").PerformClick();
+            this.Find<NumericUpDown>("nuDynPosTriggerStop").Value = 100;
+            this.ClickOnDynamicTab("btnDynPosStart");
+            Thread.Sleep(100);
+            this.Raise("tmrUpdateDynMeas_Tick");
+
+            Assert.Equal("6 values per channel received", this.Find<Label>("lbDynValuesPerChannelReceived").Text);
+            Assert.False(this.Find<CheckBox>("cbDynTrg1Active").Checked);
+            Assert.True(this.Find<CheckBox>("cbDynTrg1WasActive").Checked);
+            Assert.False(this.Find<CheckBox>("cbDyn1BufferFull").Checked);
+            Assert.True(this.Find<Button>("btnDynValuesStore").Enabled);
+
+            this.Find<Button>("btnDynPosStart").PerformClick();
+            Assert.False(this.Find<Button>("btnDynValuesStore").Enabled);
+            Thread.Sleep(100);
+            this.Raise("tmrUpdateDynMeas_Tick");
+            Assert.Equal("6 values per channel received", this.Find<Label>("lbDynValuesPerChannelReceived").Text);
+        }
+
+        [Fact]
+        public void StartIsRefusedWhenNotConnectedWithNoProbeCheckedOrOnADeviceError()
+        {
+            ListBox history = this.Find<ListBox>("lbHistory");
+            this.Raise("tmrUpdateDynMeas_Tick");
+            this.ClickOnDynamicTab("btnDynTimeStart");
+            Assert.Single(history.Items);
+
+            this.Find<Button>("btnConnect").PerformClick();
+            for (int i = 1; i <= 3; i++)
+                this.Find<CheckBox>("cbDynProbeUsedT" + i).Checked = false;
+            this.Find<Button>("btnDynTimeStart").PerformClick();
+            Assert.Equal(3, history.Items.Count);
+
+            this.Find<CheckBox>("cbDynProbeUsedT1").Checked = true;
+            this.Find<NumericUpDown>("nuDynPosTriggerDistance").Value = 0;
+            this.Find<Button>("btnDynPosStart").PerformClick();
+            Assert.Equal(4, history.Items.Count);
+            Assert.Contains("distance", this.LastHistoryLine());
+
+            Thread.Sleep(50);
+            this.Raise("tmrUpdateDynMeas_Tick");
+            Assert.False(this.Find<CheckBox>("cbDynTrg1WasActive").Checked);
+            Assert.Equal("0 values per channel received", this.Find<Label>("lbDynValuesPerChannelReceived").Text);
         }
     }
 }
