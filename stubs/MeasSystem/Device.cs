@@ -132,10 +132,11 @@ namespace MeasSystem
             return Math.Min(events, this.EventLimit());
         }
 
-        // maxValues events, or the events up to the trigger's stop (none: NaN).
+        // maxValues events, or the events up to the trigger's stop (none: NaN). The quotient is
+        // rounded first, so that a stop that falls on an event (0.7 / 0.1 = 6.999...) counts it.
         private long EventLimit()
         {
-            double stopEvents = Math.Floor((this.trgStop - this.trgStart) / this.trgDistance) + 1;
+            double stopEvents = Math.Floor(Math.Round((this.trgStop - this.trgStart) / this.trgDistance, 9)) + 1;
             return double.IsNaN(stopEvents) ? this.dynMaxValues : (long)Math.Max(0, Math.Min(this.dynMaxValues, stopEvents));
         }
 

@@ -176,11 +176,13 @@ namespace QuameZo.Tests
             Assert.False(this.Find<CheckBox>("cbDyn1BufferFull").Checked);
             Assert.True(this.Find<Button>("btnDynValuesStore").Enabled);
 
+            this.Find<NumericUpDown>("nuDynPosTriggerDistance").Value = 0.1m;
+            this.Find<NumericUpDown>("nuDynPosTriggerStop").Value = 0.7m;
             this.Find<Button>("btnDynPosStart").PerformClick();
             Assert.False(this.Find<Button>("btnDynValuesStore").Enabled);
             Thread.Sleep(100);
             this.Raise("tmrUpdateDynMeas_Tick");
-            Assert.Equal("6 values per channel received", this.Find<Label>("lbDynValuesPerChannelReceived").Text);
+            Assert.Equal("8 values per channel received", this.Find<Label>("lbDynValuesPerChannelReceived").Text);
         }
 
         [Fact]
